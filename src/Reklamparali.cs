@@ -18,7 +18,7 @@ public class Reklamparali : MonoBehaviour {
     void Start()
     {
 
-        rewardbtn = GameObject.FindGameObjectWithTag("videoreklam") as GameObject;
+        rewardbtn = GameObject.FindGameObjectWithTag("videoreklam");
 
            HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", HeyzapAds.FLAG_NO_OPTIONS);
             HZIncentivizedAd.Fetch();
@@ -34,8 +34,7 @@ public class Reklamparali : MonoBehaviour {
        // Shows the reward button only while a video is ready.
        if (rewardbtn != null)
         {
-            bool Isavailble = HZIncentivizedAd.IsAvailable();
-            rewardbtn.gameObject.SetActive(Isavailble);
+            rewardbtn.SetActive(HZIncentivizedAd.IsAvailable());
         }
 
         // Each completed video adds 500 to the "coin" funds.

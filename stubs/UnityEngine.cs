@@ -19,7 +19,6 @@ namespace UnityEngine
 			this.tag = tag;
 			Engine.scene.Add (this);
 		}
-		public GameObject gameObject => this;
 		public T AddComponent<T> () where T : MonoBehaviour, new()
 		{
 			var script = new T { gameObject = this };
