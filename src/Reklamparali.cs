@@ -6,8 +6,6 @@ using UnityEngine;
 
 public class Reklamparali : MonoBehaviour {
 
-    static HZIncentivizedAd.AdDisplayListener bi;
-
     private GameObject rewardbtn;
 
 
