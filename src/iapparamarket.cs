@@ -9,7 +9,6 @@ using UnityEngine.UI;
 /// </summary>
 public class iapparamarket : MonoBehaviour
 {
-int para,mara;
     void Start()
     {
     }
@@ -26,8 +25,7 @@ int para,mara;
 	public void iapagonder()
 	{
 
-		para = PlayerPrefs.GetInt("Coins");
-		DBManager.SetFunds("coin",para);
+		DBManager.SetFunds("coin", PlayerPrefs.GetInt("Coins"));
 		SceneManager.LoadScene ("VerticalTabs");
 	}
 
@@ -36,8 +34,7 @@ int para,mara;
 	/// </summary>
 	public void iapdanal()
 	{
-		mara = DBManager.GetFunds ("coin");
-		PlayerPrefs.SetInt("Coins", mara);
+		PlayerPrefs.SetInt("Coins", DBManager.GetFunds ("coin"));
 		SceneManager.LoadScene ("garage");
 
 
