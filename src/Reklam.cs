@@ -19,7 +19,7 @@ public class Reklam : MonoBehaviour
 				HeyzapAds.Start ("YOUR_HEYZAP_PUBLISHER_ID", HeyzapAds.FLAG_NO_OPTIONS);
 			HZIncentivizedAd.Fetch ();
                 banergster();
-				StartCoroutine(gecis2());
+				StartCoroutine(gecikmeligecisreklam());
 
 		
 	}
@@ -44,7 +44,7 @@ public class Reklam : MonoBehaviour
 
         
  }
-	IEnumerator gecis2()
+	IEnumerator gecikmeligecisreklam()
 	{
         yield return new WaitForSeconds(0.4f);
 			HZInterstitialAd.Show ();
